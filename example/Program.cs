@@ -9,3 +9,14 @@ scene.AddComponent<GameContext>().prefabs = Array.ConvertAll(new GameObject[pref
 scene.SetActive(true);
 Console.WriteLine("Cars: " + CarManager.Instance.count);
 Console.WriteLine("Package: " + GameManager.package);
+
+// Builds the share panel as the scene would, shows it and presses its game buttons.
+var panel = new GameObject();
+panel.AddComponent<CanvasGroup>();
+var shareView = panel.AddComponent<ShareView>();
+shareView.yesNo = new GameObject();
+var presenter = panel.AddComponent<ShareViewPresenter>();
+presenter.ShowPanelAndMore();
+Console.WriteLine("Share panel shows: " + presenter.IsShow());
+shareView.SendEvent(ViewEvent.Game1);
+shareView.SendEvent(ViewEvent.Game2);

@@ -45,6 +45,7 @@ public abstract class ViewPresenterMono<T, K> : MonoBehaviour where T : MonoBeha
         // hidden.
         this.canvasGroup = this.GetComponent<CanvasGroup>();
         this.ViewComponent = this.GetComponent<K>();
+        this.ViewComponent.onViewEvent = this.Execute;
     }
 
     /// <summary>
