@@ -3,6 +3,12 @@ using Xunit;
 
 public class GameContextTests
 {
+    public GameContextTests()
+    {
+        GameContext.gameContext = null;
+        CarManager.Instance = null;
+    }
+
     private static GameContext Load(int prefabCount)
     {
         var scene = new GameObject();
@@ -16,8 +22,6 @@ public class GameContextTests
     [Fact]
     public void StartSetsUpTheGame()
     {
-        GameContext.gameContext = null;
-        CarManager.Instance = null;
         Screen.sleepTimeout = 0;
         Time.timeScale = 0;
 
@@ -39,8 +43,6 @@ public class GameContextTests
     [Fact]
     public void ACopyDestroysItselfAndALaterStartKeepsTheManagers()
     {
-        GameContext.gameContext = null;
-        CarManager.Instance = null;
         var first = Load(3);
         var cars = CarManager.Instance;
         var copy = Load(5);
