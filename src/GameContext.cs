@@ -20,8 +20,8 @@ public class GameContext : MonoBehaviour
 		}
 		gameContext = this;
 		GameManager.SetPackage("com.high.speed.racing.car.hsrc");
-		GameInterface gifn = new GameInterfaceImp();
-		gifn.SetInterface(gifn);
+		GameInterface gameInterface = new GameInterfaceImp();
+		gameInterface.SetInterface(gameInterface);
 
 		if (CarManager.Instance == null)
 		{

@@ -67,11 +67,11 @@ public abstract class ViewPresenterMono<T, K> : MonoBehaviour where T : MonoBeha
             this.canvasGroup.alpha = 0;
         }
 
-        var hisView = this.GetComponent<ViewBase>();
+        var view = this.GetComponent<ViewBase>();
 
         // IsShow reads the visibility flag kept on ViewBase, so it must be updated on every
         // change.
-        hisView.OnVisiableChanged(isShow);
+        view.OnVisiableChanged(isShow);
     }
 
     /// <summary>
