@@ -30,11 +30,11 @@ public class ShareViewPresenter : ViewPresenterMono<ShareViewPresenter, ShareVie
         switch (ve)
         {
             case ViewEvent.Game1:
-                GameManager.OpenDownload("com.racing.traffic.moto.d");
+                GameManager.OpenDownload(AdsIds.game1);
                 break;
 
             case ViewEvent.Game2:
-                GameManager.OpenDownload("com.real.drift.racing.rdr");
+                GameManager.OpenDownload(AdsIds.game2);
                 break;            
 
             default:
